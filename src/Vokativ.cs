@@ -43,8 +43,9 @@ namespace Mirinex.Lang.CS
         /// <summary>
         /// Words that CleanUpText strips from the end of a name. The test is List.Contains on a
         /// word that was lowercased and trimmed, so entries must be lowercase and must match
-        /// exactly, punctuation included: 'Ph.D.' matches 'ph.d.', but 'PhD' matches nothing. Only
-        /// one word, split off at the last single space, is compared at a time.
+        /// exactly, punctuation included: 'Ph.D.' matches 'ph.d.', but 'PhD' matches nothing. One
+        /// word, split off at the last single space, is compared at a time; an entry with spaces,
+        /// such as 'dr. h. c.', is instead cut off whole when the text ends with it.
         /// </summary>
         private static volatile List<string> postfixes = new List<string>() { "dis", "mba", "csc.", "ph.d.", "th.d.", "drsc.", "dr. h. c.", "dr.h.c." };
         private static Object lockObj = new Object();
@@ -257,9 +258,12 @@ namespace Mirinex.Lang.CS
                     break;
 
                 //smaz posledni slovo a zkuste to znovu
-                clean = RemoveLastWord(clean);
+                // A postfix written with spaces, such as 'Dr. h. c.', is cut off whole at once.
+                string postfix = postfixes.FirstOrDefault(p => (" " + clean).ToLower().EndsWith(" " + p));
+                clean = postfix != null ? clean.Substring(0, clean.Length - postfix.Length) : RemoveLastWord(clean);
                 // Each pass either breaks or makes clean strictly shorter, because RemoveLastWord
-                // cuts at the last space or empties the text, so the loop always ends. Example:
+                // cuts at the last space or empties the text and a matched postfix is never
+                // empty, so the loop always ends. Example:
                 // 'Novák,' becomes 'Novák ' after the comma is replaced; its last word is empty,
                 // so the trailing space is removed and 'novák' then passes both tests.
                 word = GetLastWord(clean).ToLower().Trim();

@@ -16,6 +16,7 @@ namespace Mirinex.Lang.Tests
         public void CleanUpDropsCommasAndPostfixes()
         {
             AssertVokativ(new Vokativ("Jan Novák, Ph.D., MBA"), "Novák", "Nováku", Vokativ.SexEnum.Man);
+            AssertVokativ(new Vokativ("Jan Novák, Dr. h. c."), "Novák", "Nováku", Vokativ.SexEnum.Man);
         }
 
         [Fact]
