@@ -1570,7 +1570,7 @@ namespace Mirinex.Lang.CS
             // dictionary is present; a length left out would make every key of that length
             // unreachable in GetVokativ. The listed keys alone give every length from 8 down to 1,
             // and the descending order is what makes longer endings win.
-            vokativDataLength = vokativData.Select(m => m.Key.Length).Distinct().Select(m => m).OrderByDescending(m => m).ToArray();
+            vokativDataLength = vokativData.Select(m => m.Key.Length).Distinct().OrderByDescending(m => m).ToArray();
 
         }
 
